@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfApplication
+{
+    public partial class App : Application
+    {
+    }
+}

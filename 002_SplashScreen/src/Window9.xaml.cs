@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+
+namespace SplashScreen
+{
+    /// <summary>
+    /// Interaction logic for Window9.xaml
+    /// </summary>
+    public partial class Window9 : Window
+    {
+        public Window9()
+        {
+            InitializeComponent();
+        }
+        private void Window_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            // DragMove throws unless the left button is down, so call it only here.
+            DragMove();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows;
+namespace Media_glass
+{
+    public static class Global
+    {
+        /// <summary>
+        /// PointToScreen needs the parent on screen; the child needs explicit Width and Height.
+        /// </summary>
+        public static void CenteredWindow(Window window, FrameworkElement child, FrameworkElement parent)
+        {
+            var centerPoint = parent.PointToScreen(new Point(parent.ActualWidth / 2, parent.ActualHeight / 2));
+            window.Left = centerPoint.X - child.Width / 2;
+            window.Top = centerPoint.Y - child.Height / 2;
+        }
+    }
+}
