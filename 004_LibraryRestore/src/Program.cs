@@ -46,10 +46,12 @@ namespace LibraryRestore
                 foreach (var item in System.IO.Directory.GetFiles(backupDir))
                 {
                     WriteMsg("Delete file :" + item);
+                    System.IO.File.Delete(item);
                 }
                 foreach (var item in System.IO.Directory.GetFiles(sourceDir))
                 {
                     WriteMsg("Copy file :" + item);
+                    System.IO.File.Copy(item, System.IO.Path.Combine(backupDir, System.IO.Path.GetFileName(item)));
                 }
 
                 System.Diagnostics.Process.Start(args[2]);
