@@ -476,8 +476,8 @@ namespace Media_glass
 				{
 					ItemCollection lC = GetSelectedItemCollection();
 					TreeViewItem grp = (TreeViewItem)mediaTreeView.SelectedItem;
-					// The playlist files of every playlist in the group are deleted before the
-					// group leaves the tree.
+					// Every playlist in the group gives up its file before the group leaves the
+					// tree; a file that another playlist still names is kept.
 					foreach (TreeViewItem item in grp.Items)
 					{
 						LibraryManager.DeletePlayListFile(item.Tag as string);

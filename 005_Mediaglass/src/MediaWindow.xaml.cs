@@ -38,6 +38,13 @@ namespace Media_glass
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             OpenLibraryWindow();
+            // The installer opens media files with "Media Glass.exe" "%1": the files named on the
+            // command line are played.
+            string[] files = Environment.GetCommandLineArgs().Skip(1).Select(Path.GetFullPath).ToArray();
+            if (files.Length > 0)
+            {
+                OpenFiles(files);
+            }
         }
 
         private void mediaElement_MediaEnded(object sender, RoutedEventArgs e)
@@ -112,12 +119,17 @@ namespace Media_glass
         }
 
         /// <summary>
-        /// When the played playlist's file goes, the playing stops and the library window lets go
-        /// of its played item.
+        /// The file is deleted only when the playlist being removed is the only one in the tree
+        /// that names it: a pasted copy names the same file. When the played playlist is removed,
+        /// the playing stops and the library window lets go of its played item.
         /// </summary>
         public void DeletePlayListFile(string playListFileName)
         {
-            librarySource.DeletePlayList(playListFileName);
+            if (libraryWindow.LibraryItems.Cast<TreeViewItem>().SelectMany(group => group.Items.Cast<TreeViewItem>())
+                .Count(playList => playList.Tag as string == playListFileName) == 1)
+            {
+                librarySource.DeletePlayList(playListFileName);
+            }
             if (playListFileName == playedPlayListFileName)
             {
                 PlayedMediaIndex = -1;
