@@ -1,6 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Threading;
+using Microsoft.Win32;
+using System.Media;
 
 namespace SplashScreen
 {

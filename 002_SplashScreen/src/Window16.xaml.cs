@@ -1,6 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Threading;
+using Microsoft.Win32;
+using System.Media;
 
 namespace SplashScreen
 {
@@ -18,6 +21,7 @@ namespace SplashScreen
         }
         private void Window_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
+            // DragMove throws unless the left button is down, which this handler guarantees.
             DragMove();
         }
     }
