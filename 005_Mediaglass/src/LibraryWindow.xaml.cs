@@ -560,6 +560,8 @@ namespace Media_glass
 				ItemCollection lC = GetSelectedItemCollection();
 				TreeViewItem plst = (TreeViewItem)mediaTreeView.SelectedItem;
 				LibraryManager.DeletePlayListFile(plst.Tag as string);
+				// The played item leaves the tree, so Window_Closed must not look for its group.
+				if (plst == PlayedListItem) UnselectPlayedItem();
 				// This uses the same previous-sibling rule as group removal. The index comes from
 				// the parent's collection before the item is removed.
 				int itemindex = lC.IndexOf(plst);
@@ -630,6 +632,7 @@ namespace Media_glass
 		}
 		private void MenuItem_Cut_PlayList_Click(object sender, RoutedEventArgs e)
 		{
+			if (mediaTreeView.SelectedItem == PlayedListItem) UnselectPlayedItem();
 			copyCutPasteItemListManager.CutSelectedItem();
 		}
 
