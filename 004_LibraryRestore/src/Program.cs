@@ -33,8 +33,10 @@ namespace LibraryRestore
                 //关闭主程序
                 Process ps = Process.GetProcessById(Int32.Parse(args[0]));
                 // Asks the main window to close, then blocks until the process exits, so its
-                // library files are no longer held open.
-                ps.CloseMainWindow();
+                // library files are no longer held open. A program with no main window to ask
+                // would never exit: that ends in the catch block.
+                if (!ps.CloseMainWindow())
+                    throw new InvalidOperationException("The main program has no main window to close.");
                 ps.WaitForExit();
 
                 System.Windows.Forms.MessageBox.Show("Begin to work");
