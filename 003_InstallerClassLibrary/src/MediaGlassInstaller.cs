@@ -37,10 +37,10 @@ namespace InstallerClassLibrary
 		{
 			base.Install(stateSaver);
 
-			var ps = Path.GetDirectoryName(Context.Parameters["assemblypath"]);
+			var installDir = Path.GetDirectoryName(Context.Parameters["assemblypath"]);
 			// assemblypath is the full path of this installer assembly, so the executable is
 			// expected in the same folder.
-			MediaFormatGroups.ProgramPath = Path.Combine(ps, "Media Glass.exe");
+			MediaFormatGroups.ProgramPath = Path.Combine(installDir, "Media Glass.exe");
 
             // A failure only shows a message and is swallowed, so installation still succeeds and
             // any groups assigned before the failing one stay assigned.

@@ -41,11 +41,11 @@ namespace LibraryRestore
 
                 System.Windows.Forms.MessageBox.Show("Begin to work");
                 // The Library folder sits beside the executable named in args[2].
-                String backupDir = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(args[2]), "Library");
+                String libraryDir = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(args[2]), "Library");
 
                 String sourceDir = args[1];
 
-                foreach (var item in System.IO.Directory.GetFiles(backupDir))
+                foreach (var item in System.IO.Directory.GetFiles(libraryDir))
                 {
                     WriteMsg("Delete file :" + item);
                     System.IO.File.Delete(item);
@@ -53,7 +53,7 @@ namespace LibraryRestore
                 foreach (var item in System.IO.Directory.GetFiles(sourceDir))
                 {
                     WriteMsg("Copy file :" + item);
-                    System.IO.File.Copy(item, System.IO.Path.Combine(backupDir, System.IO.Path.GetFileName(item)));
+                    System.IO.File.Copy(item, System.IO.Path.Combine(libraryDir, System.IO.Path.GetFileName(item)));
                 }
 
                 System.Diagnostics.Process.Start(args[2]);

@@ -42,7 +42,7 @@ namespace Media_glass
 
 		#endregion Fill alphabetically
 
-		#region Contructor
+		#region Constructor
 		private readonly ContextMenu groupContextMenu = new ContextMenu();
 		private readonly ContextMenu listContextMenu = new ContextMenu();
 		private readonly ContextMenu otherContextMenu = new ContextMenu();
@@ -223,7 +223,7 @@ namespace Media_glass
 
 
 
-		#endregion Contructor
+		#endregion Constructor
 
 		#region Functions
 		private void mouseWheelCatcher_CatchMouseWheel(int delta)
@@ -431,7 +431,7 @@ namespace Media_glass
 		{
 			TreeViewItem group = (TreeViewItem)mediaTreeView.SelectedItem;
 			EditWindow editWindow = new EditWindow();
-			editWindow.Title = "Add new playlist";;
+			editWindow.Title = "Add new playlist";
 			editWindow.Prompt = "Playlist name";
 			editWindow.Owner = this;
 			if (editWindow.ShowDialog() == true)
@@ -533,7 +533,7 @@ namespace Media_glass
 			if (copyCutPasteItemListManager.BufferItem != null)
 			{
 				ItemCollection iC = ((TreeViewItem)mediaTreeView.SelectedItem).Items;
-				((TreeViewItem)mediaTreeView.SelectedItem).Items.Insert(0, copyCutPasteItemListManager.MakeItemCopy(copyCutPasteItemListManager.BufferItem));
+				iC.Insert(0, copyCutPasteItemListManager.MakeItemCopy(copyCutPasteItemListManager.BufferItem));
 				((TreeViewItem)iC[0]).IsSelected = true;
 				((TreeViewItem)iC[0]).Focus();
 			}
@@ -659,10 +659,10 @@ namespace Media_glass
 			editWindow.Owner = this;
 			if (editWindow.ShowDialog() == true)
 			{
-				TreeViewItem menuItem = new TreeViewItem { Header = editWindow.EditText, FontWeight = FontWeights.Bold, IsExpanded = true };
-				mediaTreeView.Items.Add(menuItem);
-				menuItem.IsSelected = true;
-				menuItem.Focus();
+				TreeViewItem groupItem = new TreeViewItem { Header = editWindow.EditText, FontWeight = FontWeights.Bold, IsExpanded = true };
+				mediaTreeView.Items.Add(groupItem);
+				groupItem.IsSelected = true;
+				groupItem.Focus();
 			}
 		}
 
@@ -810,9 +810,9 @@ namespace Media_glass
 		{
 			// With autoconversion on, data that is not a file drop gives null, and the drop is
 			// ignored.
-			var dataObject = e.Data.GetData(DataFormats.FileDrop, true) as string[];
-			if (dataObject != null) 
-				LibraryManager.OpenFiles(dataObject);
+			var files = e.Data.GetData(DataFormats.FileDrop, true) as string[];
+			if (files != null) 
+				LibraryManager.OpenFiles(files);
 		}
 		#endregion Events
 	}

@@ -82,13 +82,13 @@ namespace TestProject
             {
                 ListView destination = new ListView();
                 XmlLibrarySource target = new XmlLibrarySource();
-                // The accessor exposes private members. Its Giveth_libraryPath result is the file
+                // The accessor exposes private members. Its libraryPath is the file
                 // that the delete removes.
                 XmlLibrarySource_Accessor target1 = new XmlLibrarySource_Accessor();
                 // Deleting the library file first makes the following LoadLibrary run without an
                 // existing file. Any exception from the delete or the load is turned into a test
                 // failure carrying its message.
-                File.Delete(target1.Giveth_libraryPath());
+                File.Delete(target1.libraryPath);
                 // The ListView is created only to supply a live ItemCollection, so the load runs
                 // against a real WPF collection rather than null.
                 target.LoadLibrary(destination.Items);
